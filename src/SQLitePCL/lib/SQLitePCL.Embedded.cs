@@ -1,0 +1,14 @@
+using Evvefen.SQLCipher.Android;
+
+namespace SQLitePCL.lib
+{
+	/// <summary>
+	/// Apps call Init before opening encrypted databases; here it does nothing.
+	/// </summary>
+	public class embedded
+	{
+		public static void Init ()
+		{
+		}
+	}
+}

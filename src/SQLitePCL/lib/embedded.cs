@@ -1,0 +1,18 @@
+using Android.Runtime;
+
+namespace SQLitePCL.lib
+{
+    /// <summary>
+    /// Stops the linker from stripping Init when trimming.
+    /// </summary>
+    [Preserve(AllMembers = true)]
+    public class embedded
+    {
+        /// <summary>
+        /// Does nothing, so repeated calls have no effect.
+        /// </summary>
+        public static void Init()
+        {
+        }
+    }
+}
