@@ -5,10 +5,7 @@ namespace SQLitePCL.lib
 	/// <summary>
 	/// Apps call Init before opening encrypted databases; here it does nothing.
 	/// </summary>
-	public class embedded
+	public partial class embedded
 	{
-		public static void Init ()
-		{
-		}
 	}
 }

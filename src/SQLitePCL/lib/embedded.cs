@@ -6,7 +6,7 @@ namespace SQLitePCL.lib
     /// Stops the linker from stripping Init when trimming.
     /// </summary>
     [Preserve(AllMembers = true)]
-    public class embedded
+    public partial class embedded
     {
         /// <summary>
         /// Does nothing, so repeated calls have no effect.
